@@ -3,8 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using Janus.Windows.UI.Dock;
-using Janus.Windows.UI.Tab;
 using Janus.Windows.UI.StatusBar;
 using Janus.Windows.EditControls;
 

@@ -210,7 +210,7 @@ namespace DorlaVia.DataRecall.UI.Controls
 			// 
 			// btCaps
 			// 
-			this.btCaps.ButtonStyle = Janus.Windows.EditControls.ButtonStyle.Toggle;
+			this.btCaps.ButtonStyle = Janus.Windows.EditControls.ButtonStyle.ToggleButton;
 			this.btCaps.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
 			this.btCaps.Location = new System.Drawing.Point(16, 72);
 			this.btCaps.Name = "btCaps";

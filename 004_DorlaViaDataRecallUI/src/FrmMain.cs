@@ -129,7 +129,7 @@ namespace DorlaVia.DataRecall.UI
 	                    {
 	                        AddDocument(openFileDialog.FileName, false);
 	                    }
-	                    LogHelper.Log("Information file " + openFileDialog.FileName + " loaded", EntryType.General);
+	                    LogHelper.Log("Information file " + openFileDialog.FileName + " loaded", EntryType.Information);
 	                }
 	                break;
 	            case "Register...":
@@ -237,7 +237,7 @@ namespace DorlaVia.DataRecall.UI
 	                    {
 	                        AddDocument(openFileDialog.FileName, false);
 	                    }
-	                    LogHelper.Log("Information file " + openFileDialog.FileName + " loaded", EntryType.General);
+	                    LogHelper.Log("Information file " + openFileDialog.FileName + " loaded", EntryType.Information);
 	                }
 	                break;
 	            case "New DataFile":
@@ -547,7 +547,7 @@ namespace DorlaVia.DataRecall.UI
 	        {
 	            switch (e.CommandType)
 	            {
-	                case CommandTypeEnum.AddNewCategory:
+	                case CommandTypeEnum.AddCategory:
 	                    {
 	                        var frmCategoryManagement =
 	                            new FrmCategoryManagement();

@@ -35,7 +35,7 @@ namespace DorlaVia.DataRecall.Core
 		public Category( string name)
 		{			
 			// устанавливаем свойства
-			_categoryName = name;
+			_categoryName = Cryptography.Encrypt(name);
 			// генерим новый уникальный идентфикатор категории
 			// который в свою очередь будет храниться в файле как идентификатор
 			// на основе этого идентификатора будут строиться корневые папки
@@ -52,7 +52,7 @@ namespace DorlaVia.DataRecall.Core
 		public Category( string name , string guid )
 		{			
 			// устанавливаем свойства
-			this._categoryName = name;
+			this._categoryName = Cryptography.Encrypt(name);
 			// устанавливаем переданный идентификатор категории
 			this._guid = guid;
 			// устанавливаем новый экземпляр коллекции полей записей
@@ -68,10 +68,10 @@ namespace DorlaVia.DataRecall.Core
 		public Category( string name , string guid , string description )
 		{			
 			// устанавливаем свойства
-			this._categoryName = name;
+			this._categoryName = Cryptography.Encrypt(name);
 			// устанавливаем переданный идентификатор категории
 			this._guid = guid;
-			this._description = description;
+			this._description = Cryptography.Encrypt(description);
 			// устанавливаем новый экземпляр коллекции полей записей
 			this._fields = new FieldCollection();
 		}

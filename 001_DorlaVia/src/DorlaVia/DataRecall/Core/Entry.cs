@@ -26,7 +26,7 @@ namespace DorlaVia.DataRecall.Core
 		public Entry(string categoryGuid, string title)
 		{
 			_categoryGuid = categoryGuid;
-			_title = title;
+			_title = Cryptography.Encrypt(title);
 			_values = new ValueCollection();
 		}
 
