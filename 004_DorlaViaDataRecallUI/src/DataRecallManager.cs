@@ -91,35 +91,38 @@ namespace DorlaVia.DataRecall.UI
 				oldForm.CloseAllFiles();
 			}
 			oldForm.Hide();
+			// Stays set until the window is back, so that the resizing on its way back does not
+			// lock again.
 			_isLoggedOff = true;
 			User user = Login();
-			_isLoggedOff = false;
-
 			if (user == null)
 			{
 				// Closing the main window saves its files and settings and exits the application.
 				oldForm.Close();
-				return;
 			}
-			if (isLock && user == FrmMain.CurrentUser)
+			else if (isLock && user == FrmMain.CurrentUser)
 			{
 				if (oldForm.WindowState == FormWindowState.Minimized)
 				{
 					oldForm.WindowState = FormWindowState.Normal;
 				}
 				oldForm.Show();
-				return;
 			}
-			if (isLock)
+			else
 			{
-				oldForm.CloseAllFiles();
+				if (isLock)
+				{
+					oldForm.CloseAllFiles();
+				}
+				_mainForm = new FrmMain(user);
+				_context.MainForm = _mainForm;
+				_mainForm.Show();
+				// Logoff may run inside one of the old window's own event handlers, so it is
+				// disposed once that message is done. Dispose does not raise Closing, so the
+				// program goes on.
+				_mainForm.BeginInvoke(new MethodInvoker(oldForm.Dispose));
 			}
-			_mainForm = new FrmMain(user);
-			_context.MainForm = _mainForm;
-			_mainForm.Show();
-			// Logoff may run inside one of the old window's own event handlers, so it is disposed
-			// once that message is done. Dispose does not raise Closing, so the program goes on.
-			_mainForm.BeginInvoke(new MethodInvoker(oldForm.Dispose));
+			_isLoggedOff = false;
 		}
 
 		/// <summary>
@@ -147,6 +150,12 @@ namespace DorlaVia.DataRecall.UI
 			{
 				ApplicationState.IsMustClearClipboard = true;
 				_clipboardClearedFor = lastOperation;
+				// FrmMain empties the clipboard on its next window message; a repaint sends one
+				// now rather than at the next mouse move.
+				if (_mainForm != null)
+				{
+					_mainForm.Invalidate();
+				}
 			}
 			int lockTime = Settings.Instance.AutoLockProgramTime;
 			if (lockTime != -1 && _mainForm != null && !_isLoggedOff &&

@@ -21,6 +21,8 @@ namespace DorlaVia.DataRecall.UI
         /// </summary>
         private static User _currentUser = null;
 
+        private bool _isClosing = false;
+
 		public FrmMain(User currentUser)
 		{
 			InitializeComponent();
@@ -369,6 +371,13 @@ namespace DorlaVia.DataRecall.UI
 	    /// </summary>
 	    private void FrmMain_Closing(object sender, CancelEventArgs e)
 	    {
+	        // Application.Exit raises Closing again on this window under Mono; the files are
+	        // saved and the exit asked for once.
+	        if (_isClosing)
+	        {
+	            return;
+	        }
+	        _isClosing = true;
 	        foreach (DataFile df in categoriesTree.DataFiles)
 	        {
 	            df.Save();
@@ -431,12 +440,12 @@ namespace DorlaVia.DataRecall.UI
 		{
 			string clipboardText = "";
 			var data = Clipboard.GetDataObject();
-			if (data.GetDataPresent(DataFormats.Text))
+			if (data != null && data.GetDataPresent(DataFormats.Text))
 			{
 				clipboardText = (string) data.GetData(DataFormats.Text);
 			}
             // The same direct-base-type rule as Copy and Cut applies. A non-text clipboard is
-            // passed on as an empty string.
+            // passed on as an empty string, and so is an empty one (no data object).
             if (this.ActiveControl.GetType().BaseType == typeof (BaseControl))
                 ((BaseControl) this.ActiveControl).PasteFromClipboard(clipboardText);
 		}
