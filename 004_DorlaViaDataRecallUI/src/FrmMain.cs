@@ -42,7 +42,9 @@ namespace DorlaVia.DataRecall.UI
 	        switch (e.Command.Text)
 	        {
 	            case "Exit":
-	                Application.Exit();
+	                // Closing the window saves the files and the settings (Closing, Closed) and ends
+	                // the application.
+	                Close();
 	                break;
 	            case "About DataRecall":
 	                {

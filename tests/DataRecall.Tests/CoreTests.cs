@@ -75,7 +75,7 @@ namespace DataRecall.Tests
 			Settings settings = Settings.Instance;
 
 			Assert.True(File.Exists(config));
-			Assert.Equal(1, settings.Users.Count);
+			Assert.Single(settings.Users);
 			User admin = settings.Users[settings.Users.IndexOf("ADMIN")];
 			Assert.True(admin.AdminAccess);
 			Assert.Equal(Cryptography.GetEncryptedText("welvevio"), admin.Password);
@@ -168,7 +168,7 @@ namespace DataRecall.Tests
 			import.Storage = new DataStorage();
 			import.ImportFromCSVFile();
 			Category category = import.Storage.Categories[0];
-			Assert.Equal(1, import.Storage.Categories.Count);
+			Assert.Single(import.Storage.Categories);
 			Assert.Equal("Bank Account", category.Name);
 			Assert.Equal("Accounts", category.Description);
 			Assert.Equal(new[] { "Number", "PIN" }, new[] { category.Fields[0].FieldName, category.Fields[1].FieldName });
@@ -181,7 +181,7 @@ namespace DataRecall.Tests
 			Assert.Equal("9876", entry.Values[1].FieldValue);
 			Assert.Equal(FieldTypeEnum.Password, entry.Values[1].FieldType);
 			Assert.Equal("Checking", category.Entries[1].Title);
-			Assert.Equal(0, category.Entries[1].Values.Count);
+			Assert.Empty(category.Entries[1].Values);
 
 			// Into a storage that has the category already: the entries join it.
 			var storage = new DataStorage();

@@ -38,6 +38,27 @@ namespace DataRecall.Tests
 			return null;
 		}
 
+		/// <summary>
+		/// The menu item of that text in the menu bar.
+		/// </summary>
+		private static ToolStripItem MenuItem(Control bar, string text)
+		{
+			var items = new List<ToolStripItem>();
+			foreach (Control control in bar.Controls)
+				if (control is ToolStrip)
+					foreach (ToolStripItem item in ((ToolStrip)control).Items)
+						items.Add(item);
+			for (int i = 0; i < items.Count; i++)
+			{
+				if (items[i].Text == text)
+					return items[i];
+				if (items[i] is ToolStripDropDownItem)
+					foreach (ToolStripItem item in ((ToolStripDropDownItem)items[i]).DropDownItems)
+						items.Add(item);
+			}
+			return null;
+		}
+
 		private static int LogIn(FrmLogin login, string userName, string password)
 		{
 			TestSupport.Find<TextBox>(login, "txtUserName").Text = userName;
@@ -102,7 +123,12 @@ namespace DataRecall.Tests
 					else
 					{
 						statusText = ((Janus.Windows.UI.StatusBar.UIStatusBar)TestSupport.Find<Control>(main, "statusBar")).Panels[1].Text;
-						main.Close();
+						// The second window opens the file again, changes it and the settings, and exits.
+						main.AddDocument(dataFile.FileName, true);
+						CategoriesTree tree = TestSupport.Find<CategoriesTree>(main, "categoriesTree");
+						((DataFile)tree.DataFiles[0]).DataStorage.Categories[0].Entries[0].Note = "on exit";
+						Settings.Instance.AutoClearClipboardTime = 77;
+						MenuItem(TestSupport.Find<Control>(main, "commandBarMainMenu"), "Exit").PerformClick();
 					}
 				}
 			};
@@ -119,6 +145,9 @@ namespace DataRecall.Tests
 			var saved = new DataFile(dataFile.FileName);
 			saved.Load(dataFile.FileName);
 			Assert.Equal("Changed", saved.DataStorage.Categories[0].Entries[0].Title);
+			Assert.Equal("on exit", saved.DataStorage.Categories[0].Entries[0].Note);
+			Settings.Instance = null;
+			Assert.Equal(77, Settings.Instance.AutoClearClipboardTime);
 		}
 
 		[Fact]
