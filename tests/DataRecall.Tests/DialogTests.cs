@@ -265,6 +265,9 @@ namespace DataRecall.Tests
 
 		private FrmCategoryManagement CategoryEditorFor(CategoryCollection categories)
 		{
+			// FrmMain opens the category editor only for a registered copy; the test registers
+			// it by its own call (Dispose takes it back).
+			ApplicationState.IsRegister = true;
 			var form = new FrmCategoryManagement();
 			form._categories = categories;
 			form._isMustAdd = true;
