@@ -81,12 +81,11 @@ namespace DataRecall.Tests
 			form.CurrentCategory = category;
 			form.Show();
 
-			List<string> messages = TestSupport.AnswerMessageBoxes(() => TestSupport.Find<Button>(form, "btnOK").PerformClick());
-			Assert.Single(messages);
+			Assert.Equal(1, TestSupport.Press(form, "btnOK"));
 			Assert.Null(form.NewEntry);
 
-			TestSupport.Find<TextBox>(form, "txtTitle").Text = "Pension";
-			TestSupport.Find<TextBox>(form, "txtNote").Text = "from work";
+			TestSupport.Fill(form, "txtTitle", "Pension");
+			TestSupport.Fill(form, "txtNote", "from work");
 			TestSupport.Find<Button>(form, "btnOK").PerformClick();
 			form.Close();
 

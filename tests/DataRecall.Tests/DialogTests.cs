@@ -29,34 +29,21 @@ namespace DataRecall.Tests
 			FrmMain.CurrentUser = _previousCurrentUser;
 		}
 
-		private static void Fill(Control form, string name, string text)
-		{
-			TestSupport.Find<TextBox>(form, name).Text = text;
-		}
-
-		/// <summary>
-		/// Presses the button and returns how many message boxes it opened.
-		/// </summary>
-		private static int Press(Control form, string name)
-		{
-			return TestSupport.AnswerMessageBoxes(() => TestSupport.Find<Button>(form, name).PerformClick()).Count;
-		}
-
 		#region New data file and its password
 
 		private FrmNewDataFile FilledNewDataFile(string path)
 		{
 			var form = new FrmNewDataFile();
 			form.Show();
-			Fill(form, "txtFileName", path);
-			Fill(form, "txtDescription", "home papers");
-			Fill(form, "txtUserName", "Jane");
-			Fill(form, "txtPassword", "first");
-			Fill(form, "txtConfirm", "first");
-			Fill(form, "txtFirstQuestion", "Pet?");
-			Fill(form, "txtFirstAnswer", "Rex");
-			Fill(form, "txtSecondQuestion", "Town?");
-			Fill(form, "txtSecondAnswer", "Oslo");
+			TestSupport.Fill(form, "txtFileName", path);
+			TestSupport.Fill(form, "txtDescription", "home papers");
+			TestSupport.Fill(form, "txtUserName", "Jane");
+			TestSupport.Fill(form, "txtPassword", "first");
+			TestSupport.Fill(form, "txtConfirm", "first");
+			TestSupport.Fill(form, "txtFirstQuestion", "Pet?");
+			TestSupport.Fill(form, "txtFirstAnswer", "Rex");
+			TestSupport.Fill(form, "txtSecondQuestion", "Town?");
+			TestSupport.Fill(form, "txtSecondAnswer", "Oslo");
 			return form;
 		}
 
@@ -73,7 +60,7 @@ namespace DataRecall.Tests
 			string path = Path.Combine(_folder, "new.drc");
 			FrmNewDataFile form = FilledNewDataFile(path);
 
-			Assert.Equal(0, Press(form, "btnOK"));
+			Assert.Equal(0, TestSupport.Press(form, "btnOK"));
 			form.Close();
 
 			Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -98,9 +85,9 @@ namespace DataRecall.Tests
 		{
 			string path = Path.Combine(_folder, "new.drc");
 			FrmNewDataFile form = FilledNewDataFile(path);
-			Fill(form, "txtConfirm", "frist");
+			TestSupport.Fill(form, "txtConfirm", "frist");
 
-			Assert.Equal(1, Press(form, "btnOK"));
+			Assert.Equal(1, TestSupport.Press(form, "btnOK"));
 			form.Close();
 
 			Assert.Equal(DialogResult.None, form.DialogResult);
@@ -135,13 +122,13 @@ namespace DataRecall.Tests
 		{
 			FrmDataFilePassword form = PasswordDialogFor(Path.Combine(_folder, "locked.drc"));
 
-			Fill(form, "txtPassword", "Secret");
-			Assert.Equal(1, Press(form, "btnOK"));
+			TestSupport.Fill(form, "txtPassword", "Secret");
+			Assert.Equal(1, TestSupport.Press(form, "btnOK"));
 			Assert.Equal(DialogResult.None, form.DialogResult);
 			Assert.True(form.Visible);
 
-			Fill(form, "txtPassword", "secret");
-			Assert.Equal(0, Press(form, "btnOK"));
+			TestSupport.Fill(form, "txtPassword", "secret");
+			Assert.Equal(0, TestSupport.Press(form, "btnOK"));
 			Assert.Equal(DialogResult.OK, form.DialogResult);
 			form.Close();
 		}
@@ -152,13 +139,13 @@ namespace DataRecall.Tests
 			string path = Path.Combine(_folder, "locked.drc");
 			FrmDataFilePassword form = PasswordDialogFor(path);
 
-			Assert.Equal(0, Press(form, "btnForgot"));
+			Assert.Equal(0, TestSupport.Press(form, "btnForgot"));
 			Assert.Equal("Pet?", TestSupport.Find<Label>(form, "lblFirstQuestion").Text);
-			Fill(form, "txtFirstAnswer", "Rex");
-			Fill(form, "txtSecondAnswer", "Oslo");
-			Fill(form, "txtNewPassword", "renewed");
-			Fill(form, "txtConfirmPassword", "renewed");
-			Assert.Equal(0, Press(form, "btnChange"));
+			TestSupport.Fill(form, "txtFirstAnswer", "Rex");
+			TestSupport.Fill(form, "txtSecondAnswer", "Oslo");
+			TestSupport.Fill(form, "txtNewPassword", "renewed");
+			TestSupport.Fill(form, "txtConfirmPassword", "renewed");
+			Assert.Equal(0, TestSupport.Press(form, "btnChange"));
 			form.Close();
 
 			Assert.Equal(DialogResult.Cancel, form.DialogResult);
@@ -175,13 +162,13 @@ namespace DataRecall.Tests
 		public void FrmDataFilePassword_WrongAnswersAreRefused()
 		{
 			FrmDataFilePassword form = PasswordDialogFor(Path.Combine(_folder, "locked.drc"));
-			Press(form, "btnForgot");
-			Fill(form, "txtFirstAnswer", "Rex");
-			Fill(form, "txtSecondAnswer", "Bergen");
-			Fill(form, "txtNewPassword", "renewed");
-			Fill(form, "txtConfirmPassword", "renewed");
+			TestSupport.Press(form, "btnForgot");
+			TestSupport.Fill(form, "txtFirstAnswer", "Rex");
+			TestSupport.Fill(form, "txtSecondAnswer", "Bergen");
+			TestSupport.Fill(form, "txtNewPassword", "renewed");
+			TestSupport.Fill(form, "txtConfirmPassword", "renewed");
 
-			Assert.Equal(1, Press(form, "btnChange"));
+			Assert.Equal(1, TestSupport.Press(form, "btnChange"));
 			form.Close();
 
 			Assert.Equal(DialogResult.None, form.DialogResult);
@@ -198,14 +185,14 @@ namespace DataRecall.Tests
 		{
 			var form = new FrmExportManager(TestSupport.SmallDataFile(_folder));
 			form.Show();
-			Assert.Equal(1, Press(form, "btnOK"));
+			Assert.Equal(1, TestSupport.Press(form, "btnOK"));
 			Assert.Equal(DialogResult.None, form.DialogResult);
 			Assert.Empty(Directory.GetFiles(_folder));
 
 			string target = Path.Combine(_folder, "out.txt");
 			TestSupport.Find<ComboBox>(form, "cmbFormat").SelectedItem = "Text";
-			Fill(form, "txtTarget", target);
-			Assert.Equal(1, Press(form, "btnOK"));
+			TestSupport.Fill(form, "txtTarget", target);
+			Assert.Equal(1, TestSupport.Press(form, "btnOK"));
 			form.Close();
 
 			Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -230,13 +217,13 @@ namespace DataRecall.Tests
 			Entry wanted;
 			var form = new FrmSearch(TwoDataFiles(out wanted));
 			form.Show();
-			Fill(form, "txtSearch", "first NATIONAL");
+			TestSupport.Fill(form, "txtSearch", "first NATIONAL");
 
-			Assert.Equal(0, Press(form, "btnSearch"));
+			Assert.Equal(0, TestSupport.Press(form, "btnSearch"));
 			ListBox results = TestSupport.Find<ListBox>(form, "lstResults");
 			Assert.Single(results.Items);
 			results.SelectedIndex = 0;
-			Assert.Equal(0, Press(form, "btnOK"));
+			Assert.Equal(0, TestSupport.Press(form, "btnOK"));
 			form.Close();
 
 			Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -250,13 +237,13 @@ namespace DataRecall.Tests
 			var form = new FrmSearch(TwoDataFiles(out wanted));
 			form.Show();
 
-			Fill(form, "txtSearch", "nowhere");
-			Assert.Equal(1, Press(form, "btnSearch"));
+			TestSupport.Fill(form, "txtSearch", "nowhere");
+			Assert.Equal(1, TestSupport.Press(form, "btnSearch"));
 			Assert.Empty(TestSupport.Find<ListBox>(form, "lstResults").Items);
-			Fill(form, "txtSearch", "  ");
-			Assert.Equal(1, Press(form, "btnSearch"));
+			TestSupport.Fill(form, "txtSearch", "  ");
+			Assert.Equal(1, TestSupport.Press(form, "btnSearch"));
 			// OK with no result chosen hands nothing back.
-			Assert.Equal(1, Press(form, "btnOK"));
+			Assert.Equal(1, TestSupport.Press(form, "btnOK"));
 			form.Close();
 
 			Assert.Equal(DialogResult.None, form.DialogResult);
@@ -281,13 +268,13 @@ namespace DataRecall.Tests
 			CategoryCollection original = TestSupport.SmallDataFile(_folder).DataStorage.Categories;
 			FrmCategoryManagement form = CategoryEditorFor(original);
 
-			Fill(form, "txtName", "Pets");
-			Fill(form, "txtDescription", "Animals");
-			Assert.Equal(0, Press(form, "btnAddCategory"));
-			Fill(form, "txtFieldName", "Vet site");
+			TestSupport.Fill(form, "txtName", "Pets");
+			TestSupport.Fill(form, "txtDescription", "Animals");
+			Assert.Equal(0, TestSupport.Press(form, "btnAddCategory"));
+			TestSupport.Fill(form, "txtFieldName", "Vet site");
 			TestSupport.Find<ComboBox>(form, "cmbFieldType").SelectedItem = FieldTypeEnum.Url;
-			Assert.Equal(0, Press(form, "btnAddField"));
-			Press(form, "btnOK");
+			Assert.Equal(0, TestSupport.Press(form, "btnAddField"));
+			TestSupport.Press(form, "btnOK");
 			form.Close();
 
 			Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -307,13 +294,13 @@ namespace DataRecall.Tests
 			CategoryCollection original = TestSupport.SmallDataFile(_folder).DataStorage.Categories;
 			FrmCategoryManagement form = CategoryEditorFor(original);
 
-			Fill(form, "txtName", "bank ACCOUNT");
-			Assert.Equal(1, Press(form, "btnAddCategory"));
-			Fill(form, "txtName", "  ");
-			Assert.Equal(1, Press(form, "btnAddCategory"));
-			Fill(form, "txtName", "Pets");
-			Press(form, "btnAddCategory");
-			Press(form, "btnCancel");
+			TestSupport.Fill(form, "txtName", "bank ACCOUNT");
+			Assert.Equal(1, TestSupport.Press(form, "btnAddCategory"));
+			TestSupport.Fill(form, "txtName", "  ");
+			Assert.Equal(1, TestSupport.Press(form, "btnAddCategory"));
+			TestSupport.Fill(form, "txtName", "Pets");
+			TestSupport.Press(form, "btnAddCategory");
+			TestSupport.Press(form, "btnCancel");
 			form.Close();
 
 			Assert.Equal(DialogResult.Cancel, form.DialogResult);
@@ -354,8 +341,8 @@ namespace DataRecall.Tests
 
 		private static void TypePasswordTwice(FrmUserManagement form, string password)
 		{
-			Fill(form, "txtPassword", password);
-			Fill(form, "txtConfirm", password);
+			TestSupport.Fill(form, "txtPassword", password);
+			TestSupport.Fill(form, "txtConfirm", password);
 		}
 
 		[Fact]
@@ -369,28 +356,28 @@ namespace DataRecall.Tests
 				var form = new FrmUserManagement();
 				form.Show();
 
-				Fill(form, "txtUserName", added);
-				Fill(form, "txtDescription", "new clerk");
+				TestSupport.Fill(form, "txtUserName", added);
+				TestSupport.Fill(form, "txtDescription", "new clerk");
 				TypePasswordTwice(form, "one");
-				Assert.Equal(0, Press(form, "btnAdd"));
+				Assert.Equal(0, TestSupport.Press(form, "btnAdd"));
 				// Saved into the settings file.
 				Settings.Instance = null;
 				User user = Settings.Instance.Users[Settings.Instance.Users.IndexOf(added)];
 				Assert.Equal(Cryptography.GetEncryptedText("one"), user.Password);
 				Assert.False(user.AdminAccess);
 				// A name in use is refused.
-				Assert.Equal(1, Press(form, "btnAdd"));
+				Assert.Equal(1, TestSupport.Press(form, "btnAdd"));
 
 				SelectUser(form, user);
 				TypePasswordTwice(form, "two");
-				Assert.Equal(1, Press(form, "btnChangePassword"));
+				Assert.Equal(1, TestSupport.Press(form, "btnChangePassword"));
 				Assert.Equal(Cryptography.GetEncryptedText("two"), user.Password);
 
-				Assert.Equal(0, Press(form, "btnDelete"));
+				Assert.Equal(0, TestSupport.Press(form, "btnDelete"));
 				Assert.Equal(-1, Settings.Instance.Users.IndexOf(added));
 
 				SelectUser(form, admin);
-				Assert.Equal(1, Press(form, "btnDelete"));
+				Assert.Equal(1, TestSupport.Press(form, "btnDelete"));
 				Assert.NotEqual(-1, Settings.Instance.Users.IndexOf(admin.UserID));
 				form.Close();
 			}
@@ -412,21 +399,21 @@ namespace DataRecall.Tests
 				var form = new FrmUserManagement();
 				form.Show();
 
-				Fill(form, "txtUserName", other);
+				TestSupport.Fill(form, "txtUserName", other);
 				TypePasswordTwice(form, "one");
-				Assert.Equal(1, Press(form, "btnAdd"));
+				Assert.Equal(1, TestSupport.Press(form, "btnAdd"));
 				Assert.Equal(-1, Settings.Instance.Users.IndexOf(other));
 
 				SelectUser(form, admin);
-				Assert.Equal(1, Press(form, "btnDelete"));
+				Assert.Equal(1, TestSupport.Press(form, "btnDelete"));
 				Assert.NotEqual(-1, Settings.Instance.Users.IndexOf(admin.UserID));
 				TypePasswordTwice(form, "hijack");
-				Assert.Equal(1, Press(form, "btnChangePassword"));
+				Assert.Equal(1, TestSupport.Press(form, "btnChangePassword"));
 				Assert.Equal(Cryptography.GetEncryptedText("pw"), admin.Password);
 
 				SelectUser(form, clerk);
 				TypePasswordTwice(form, "mine");
-				Assert.Equal(1, Press(form, "btnChangePassword"));
+				Assert.Equal(1, TestSupport.Press(form, "btnChangePassword"));
 				Assert.Equal(Cryptography.GetEncryptedText("mine"), clerk.Password);
 				form.Close();
 			}
@@ -448,12 +435,12 @@ namespace DataRecall.Tests
 				var form = new FrmPreferences();
 				form.Show();
 				Assert.Equal(path, TestSupport.Find<TextBox>(form, "txtDefaultPath").Text);
-				Fill(form, "txtDefaultPath", _folder);
+				TestSupport.Fill(form, "txtDefaultPath", _folder);
 				TestSupport.Find<NumericUpDown>(form, "numAutoLockProgramTime").Value = 300;
 				TestSupport.Find<NumericUpDown>(form, "numAutoClearClipboardTime").Value = 15;
 				TestSupport.Find<CheckBox>(form, "chkClearClipboardOnExit").Checked = !clearOnExit;
 				TestSupport.Find<CheckBox>(form, "chkLockProgramWhenMinimized").Checked = !lockMinimized;
-				Assert.Equal(0, Press(form, "btnOK"));
+				Assert.Equal(0, TestSupport.Press(form, "btnOK"));
 				form.Close();
 
 				Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -507,7 +494,7 @@ namespace DataRecall.Tests
 			});
 			try
 			{
-				messages = Press(form, "btnOK");
+				messages = TestSupport.Press(form, "btnOK");
 				Assert.True(server.Wait(10000), "the register dialog sent no request");
 				return server.Result;
 			}
@@ -522,8 +509,8 @@ namespace DataRecall.Tests
 		{
 			var form = new FrmRegister();
 			form.Show();
-			Fill(form, "txtName", "Jane Doe");
-			Fill(form, "txtKey", "AB+12");
+			TestSupport.Fill(form, "txtName", "Jane Doe");
+			TestSupport.Fill(form, "txtKey", "AB+12");
 			return form;
 		}
 

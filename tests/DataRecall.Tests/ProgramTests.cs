@@ -61,9 +61,9 @@ namespace DataRecall.Tests
 
 		private static int LogIn(FrmLogin login, string userName, string password)
 		{
-			TestSupport.Find<TextBox>(login, "txtUserName").Text = userName;
-			TestSupport.Find<TextBox>(login, "txtPassword").Text = password;
-			return TestSupport.AnswerMessageBoxes(() => TestSupport.Find<Button>(login, "btnOK").PerformClick()).Count;
+			TestSupport.Fill(login, "txtUserName", userName);
+			TestSupport.Fill(login, "txtPassword", password);
+			return TestSupport.Press(login, "btnOK");
 		}
 
 		[Fact]

@@ -82,6 +82,22 @@ namespace DataRecall.Tests
 		}
 
 		/// <summary>
+		/// Puts the text into the text box of that name.
+		/// </summary>
+		public static void Fill(Control form, string name, string text)
+		{
+			Find<TextBox>(form, name).Text = text;
+		}
+
+		/// <summary>
+		/// Presses the button and returns how many message boxes it opened.
+		/// </summary>
+		public static int Press(Control form, string name)
+		{
+			return AnswerMessageBoxes(() => Find<Button>(form, name).PerformClick()).Count;
+		}
+
+		/// <summary>
 		/// The control of that name inside the form or control.
 		/// </summary>
 		public static T Find<T>(Control parent, string name) where T : Control
