@@ -53,6 +53,9 @@ namespace DorlaVia.DataRecall.UI
 			if (Settings.Instance.IsClearClipboardOnExit)
 			{
 				Clipboard.SetDataObject(new DataObject());
+				// Under Mono the request reaches the X server only while messages are processed;
+				// the loop has ended, so process them once before the program exits.
+				Application.DoEvents();
 			}
 		}
 

@@ -6,7 +6,8 @@ using DorlaVia.DataRecall.Core;
 namespace DorlaVia.DataRecall.UI
 {
 	/// <summary>
-	/// Searches the entries of every open data file. A search text matches an entry when it occurs,
+	/// Searches the entries of every open data file (an unregistered copy only in the categories
+	/// that the tree shows it). A search text matches an entry when it occurs,
 	/// ignoring case, in the entry's title, its note or any of its field values. The entry chosen
 	/// in the result list is handed back through <see cref="Entry"/>.
 	/// </summary>
@@ -27,6 +28,11 @@ namespace DorlaVia.DataRecall.UI
 		/// Entry object.
 		/// </summary>
 		private Hashtable _resultPlaces = new Hashtable();
+
+		/// <summary>
+		/// The categories that an unregistered copy shows (see CategoriesTree.Init).
+		/// </summary>
+		private static readonly string[] FreeCategories = { "Bank Account", "Life Insurance", "Prescriptions", "Web Site Addresses and Logins" };
 
 		public FrmSearch(ArrayList dataFiles)
 		{
@@ -65,17 +71,27 @@ namespace DorlaVia.DataRecall.UI
 				{
 					continue;
 				}
-				foreach (Entry entry in dataFile.DataStorage.GetAllEntries())
+				// An unregistered copy searches only the four free categories that CategoriesTree.Init
+				// shows; like the tree, it counts the free ones it passes and stops after four.
+				int shown = 0;
+				foreach (Category category in dataFile.DataStorage.Categories)
 				{
-					if (IsMatch(entry, text))
+					if (!ApplicationState.IsRegister && (Array.IndexOf(FreeCategories, category.Name) < 0 || shown++ > 3))
 					{
-						string place = CategoryNameOf(dataFile.DataStorage, entry);
-						if (_dataFiles.Count > 1)
+						continue;
+					}
+					foreach (Entry entry in category.Entries)
+					{
+						if (IsMatch(entry, text))
 						{
-							place += ", " + ShortFileName(dataFile.FileName);
+							string place = category.Name;
+							if (_dataFiles.Count > 1)
+							{
+								place += ", " + ShortFileName(dataFile.FileName);
+							}
+							_resultPlaces[entry] = place;
+							lstResults.Items.Add(entry);
 						}
-						_resultPlaces[entry] = place;
-						lstResults.Items.Add(entry);
 					}
 				}
 			}
@@ -108,21 +124,6 @@ namespace DorlaVia.DataRecall.UI
 				}
 			}
 			return false;
-		}
-
-		/// <summary>
-		/// The name of the category whose entry list holds this very entry.
-		/// </summary>
-		private static string CategoryNameOf(DataStorage storage, Entry entry)
-		{
-			foreach (Category category in storage.Categories)
-			{
-				if (category.Entries.Contains(entry))
-				{
-					return category.Name;
-				}
-			}
-			return entry.CategoryName;
 		}
 
 		/// <summary>

@@ -135,6 +135,9 @@ namespace Janus.Windows.GridEX
 		{
 			if(dataSource is IListSource)
 				dataSource = ((IListSource)dataSource).GetList();
+			// An open edit belongs to the list it was typed in: end it there before switching.
+			if(IsCurrentCellInEditMode)
+				EndEdit();
 			_list = dataSource as IList;
 			_properties = _list == null ? null : TypeDescriptor.GetProperties(GetItemType(_list));
 			SyncRowCount();

@@ -147,6 +147,31 @@ namespace DataRecall.Tests
 		}
 
 		[Fact]
+		public void EntryView_NewEntryEndsAnOpenValueEditInTheEntryItWasTypedIn()
+		{
+			var form = new Form();
+			var view = new EntryView();
+			form.Controls.Add(view);
+			Entry first = TestSupport.SmallDataFile(_folder).DataStorage.Categories[0].Entries[0];
+			Entry second = TestSupport.SmallDataFile(_folder).DataStorage.Categories[0].Entries[0];
+			second.Values[0].FieldValue = "67890";
+			view.CurrentEntry = first;
+			view.InitView();
+			form.Show();
+			var grid = TestSupport.Find<Janus.Windows.GridEX.GridEX>(view, "gridValues");
+			grid.CurrentCell = grid.Rows[0].Cells["FieldValue"];
+			grid.BeginEdit(true);
+			grid.EditingControl.Text = "typed";
+
+			view.CurrentEntry = second;
+			view.InitView();
+			form.Close();
+
+			Assert.Equal("typed", first.Values[0].FieldValue);
+			Assert.Equal("67890", second.Values[0].FieldValue);
+		}
+
+		[Fact]
 		public void EntryView_CopiesCutsAndPastesInTheFocusedTextBox()
 		{
 			var form = new Form();

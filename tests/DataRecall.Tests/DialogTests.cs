@@ -231,6 +231,26 @@ namespace DataRecall.Tests
 		}
 
 		[Fact]
+		public void FrmSearch_UnregisteredFindsNothingInACategoryTheTreeHides()
+		{
+			Entry wanted;
+			ArrayList dataFiles = TwoDataFiles(out wanted);
+			((DataFile)dataFiles[1]).DataStorage.Categories[0].Name = "Pets";
+			var form = new FrmSearch(dataFiles);
+			form.Show();
+			TestSupport.Fill(form, "txtSearch", "first national");
+			ListBox results = TestSupport.Find<ListBox>(form, "lstResults");
+
+			Assert.Equal(1, TestSupport.Press(form, "btnSearch"));
+			Assert.Empty(results.Items);
+			ApplicationState.IsRegister = true;
+			Assert.Equal(0, TestSupport.Press(form, "btnSearch"));
+			form.Close();
+
+			Assert.Same(wanted, Assert.Single(results.Items));
+		}
+
+		[Fact]
 		public void FrmSearch_TellsWhenNothingIsFoundOrNoTextIsGiven()
 		{
 			Entry wanted;
