@@ -316,8 +316,14 @@ namespace DorlaVia.DataRecall.UI.Controls
 			try
 			{
 				// Menu items are addressed by their designer index: 0 Add Entry, 1 Delete Entry, 2
-				// Add Category, 3 Save, 4 Close. With no selected node the exception is swallowed
-				// and the previous visibility stays.
+				// Add Category, 3 Save, 4 Close. With no selected node (no file open) no command
+				// applies, so every item is hidden.
+				if (tvCategories.SelectedNode==null)
+				{
+					foreach (MenuItem item in this.contextMenuTree.MenuItems)
+						item.Visible=false;
+					return;
+				}
 				if (tvCategories.SelectedNode.Tag.GetType()==typeof(DataFile))
 					{
 						this.contextMenuTree.MenuItems[0].Visible=false;
@@ -376,8 +382,8 @@ namespace DorlaVia.DataRecall.UI.Controls
 									 ((Category)tvCategories.SelectedNode.Parent.Tag).Entries.Remove((Entry)tvCategories.SelectedNode.Tag);
 								 }
 								 catch{MessageBox.Show(this,"Can't delete this entry","Entry",MessageBoxButtons.OK,MessageBoxIcon.Error);}
+								 this.Init("");
 							 }
-							 this.Init("");
 					break;		  
 			}
 		}

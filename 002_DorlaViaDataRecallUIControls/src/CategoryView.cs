@@ -23,6 +23,8 @@ namespace DorlaVia.DataRecall.UI.Controls
 		/// Category for current form.
 		/// </summary>
 		private Category _category = null;
+		// the first entry of the page being printed; a print starts at 0
+		private int _printEntryIndex = 0;
 		#region Constructor & Destructor
 		public CategoryView()
 		{
@@ -197,9 +199,9 @@ namespace DorlaVia.DataRecall.UI.Controls
 		}
 
 		/// <summary>
-		/// Draws the whole category on a single page: every line is placed at topMargin plus count
-		/// times the current body font height, so entries past the page bottom are cut off rather
-		/// than moved to another page.
+		/// Draws the category from _printEntryIndex on: every line is placed at topMargin plus count
+		/// times the current body font height, and an entry that would pass the page bottom starts
+		/// the next page.
 		/// </summary>
 		private void printDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
@@ -239,8 +241,19 @@ namespace DorlaVia.DataRecall.UI.Controls
 				fontBody = new Font("Tahoma",14);
 				e.Graphics.DrawString("Category name: " + _category.Name,fontBody,Brushes.Black,
 					leftMargin,yPosition, new StringFormat());
+				int entryIndex = -1;
 				foreach (Entry myEntry in this._category.Entries)
 				{
+					// Entries of earlier pages are skipped. An entry takes ten rows and one per value;
+					// one that does not fit below the others goes on the next page.
+					if (++entryIndex < _printEntryIndex)
+						continue;
+					if (entryIndex > _printEntryIndex && topMargin+((count+10+myEntry.Values.Count)*fontBody.GetHeight(e.Graphics)) > e.MarginBounds.Bottom)
+					{
+						line = myEntry.Title;
+						_printEntryIndex = entryIndex;
+						break;
+					}
 					e.Graphics.DrawString("",fontBody,Brushes.Black,
 						leftMargin,yPosition, new StringFormat());
 					yPosition = topMargin+(count*fontBody.GetHeight(e.Graphics));
@@ -307,14 +320,16 @@ namespace DorlaVia.DataRecall.UI.Controls
 						new Point(e.MarginBounds.Width - 10,Convert.ToInt32(yPosition) + 3));
 
 				}
-				// line is never assigned after its null start, so HasMorePages always ends up
-				// false and printing stops after one page.
+				// line holds the title of the entry that starts the next page, if any.
 				if(line != null)
 				{
 					e.HasMorePages = true;			
 				}
 				else
+				{
 					e.HasMorePages = false;
+					_printEntryIndex = 0;
+				}
 			}
 			ApplicationState.IsShowPasswords = bolTemp;
 		}

@@ -287,18 +287,19 @@ namespace DorlaVia.DataRecall.UI.Controls
 		}
 
 		/// <summary>
-		/// These handlers write through _entry without a null check. Setting the text in InitView
-		/// fires them, which also stamps DateLastModified with the current time whenever the view
-		/// loads.
+		/// These handlers write through _entry without a null check. Setting the entry's own text in
+		/// InitView fires them too; that is no change, so DateLastModified is left as it is.
 		/// </summary>
 		private void tbNote_TextChanged(object sender, System.EventArgs e)
 		{
+			if(_entry.Note==tbNote.Text) return;
 			_entry.Note=tbNote.Text;
 			_entry.DateLastModified=System.DateTime.Now;
 		}
 
 		private void tbTitle_TextChanged(object sender, System.EventArgs e)
 		{
+			if(_entry.Title==tbTitle.Text) return;
 			_entry.DateLastModified=System.DateTime.Now;
 			_entry.Title=tbTitle.Text;
 		}
@@ -355,8 +356,8 @@ namespace DorlaVia.DataRecall.UI.Controls
 
 		private void gridValues_DoubleClick(object sender, System.EventArgs e)
 		{
-			// Assumes at least one selected row and a non-null FieldType value; a double-click
-			// with nothing selected throws here.
+			// Assumes a non-null FieldType value; a double-click with nothing selected does nothing.
+			if(gridValues.SelectedItems.Count==0) return;
 			if(gridValues.SelectedItems[0].GetRow().Cells["FieldType"].Value.ToString()=="Url")
 			{
 				try
@@ -502,7 +503,8 @@ namespace DorlaVia.DataRecall.UI.Controls
 		{
 			// The FieldValue column is shared by all rows, so its editor is switched on every
 			// click to match the clicked row's type: a calendar for Date rows and a text box for
-			// all others.
+			// all others. A click with nothing selected does nothing.
+			if(gridValues.SelectedItems.Count==0) return;
 			if(gridValues.SelectedItems[0].GetRow().Cells["FieldType"].Value.ToString()=="Date")
 			{
 				gridValues.SelectedItems[0].GetRow().Cells["FieldValue"].Column.EditType=EditType.CalendarDropDown;

@@ -727,6 +727,7 @@ namespace DorlaVia.DataRecall.UI.Controls
 			this.btamp.TabIndex = 0;
 			this.btamp.Text = "`";
 			this.btamp.ToolTipText = "`";
+			this.btamp.Click += new System.EventHandler(this.bt_Click);
 			// 
 			// btsemicolon
 			// 

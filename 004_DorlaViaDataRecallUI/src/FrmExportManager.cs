@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 using DorlaVia.DataRecall.Core;
 
@@ -85,13 +84,6 @@ namespace DorlaVia.DataRecall.UI
 				Warn("Can't export the data file: " + ex.Message);
 				return;
 			}
-			// CSV, HTML and text exports swallow their own write errors.
-			if (!File.Exists(target))
-			{
-				Warn("Can't write " + target);
-				return;
-			}
-
 			MessageBox.Show(this, "Exported to " + target, "Data Recall", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			this.DialogResult = DialogResult.OK;
 		}

@@ -375,7 +375,7 @@ namespace DorlaVia.DataRecall.UI
             // 
             this.Exit.Key = "Exit";
             this.Exit.Name = "Exit";
-            this.Exit.Shortcut = System.Windows.Forms.Shortcut.CtrlX;
+            this.Exit.Shortcut = System.Windows.Forms.Shortcut.AltF4;
             this.Exit.Text = "Exit";
             // 
             // UserManagement

@@ -133,7 +133,6 @@ namespace DorlaVia.DataRecall.UI
 	                    {
 	                        AddDocument(openFileDialog.FileName, false);
 	                    }
-	                    LogHelper.Log("Information file " + openFileDialog.FileName + " loaded", EntryType.Information);
 	                }
 	                break;
 	            case "Register...":
@@ -241,7 +240,6 @@ namespace DorlaVia.DataRecall.UI
 	                    {
 	                        AddDocument(openFileDialog.FileName, false);
 	                    }
-	                    LogHelper.Log("Information file " + openFileDialog.FileName + " loaded", EntryType.Information);
 	                }
 	                break;
 	            case "New DataFile":
@@ -335,14 +333,18 @@ namespace DorlaVia.DataRecall.UI
                     {
                         dataFile.DataStorage.Password = frmDataFilePassword.Password;
                     }
+                    frmDataFilePassword.Dispose();
                     dataFile.Save();
                     return;
                 }
+                frmDataFilePassword.Dispose();
             }
             
             categoriesTree.DataFiles.Add(dataFile);
             // The tree is rebuilt so the newly added file appears.
             categoriesTree.Init("");                          
+            if (!isNewFile)
+                LogHelper.Log("Information file " + dataFileName + " loaded", EntryType.Information);
         }
 
 	    private void FrmMain_Load(object sender, EventArgs e)
@@ -454,20 +456,19 @@ namespace DorlaVia.DataRecall.UI
 
 	    private void CheckVersion()
 	    {
+	        HttpWebResponse response = null;
 	        try
 	        {
 	            WebRequest webRequest = WebRequest.Create(@"http://www.vendor.example/datarecallversion.txt");
-	            var response = (HttpWebResponse) webRequest.GetResponse();
+	            response = (HttpWebResponse) webRequest.GetResponse();
 	            Stream dataStream = response.GetResponseStream();
 	            Encoding encoding = Encoding.GetEncoding("utf-8");
 	            var readStream = new StreamReader(dataStream, encoding);
 	            // Only the first line of the downloaded file is read as the version string.
 	            string version = readStream.ReadLine();
-	            // Versions are compared by deleting the dots and reading what is left as one
-	            // integer, e.g. "1.2.3" becomes 123 and "1.2.4" becomes 124. Text that is not
-	            // digits and dots throws a FormatException, which the catch below reports as a
-	            // lookup failure.
-	            if (Convert.ToInt32(version.Replace(".", "")) > Convert.ToInt32(Settings.Instance.Version.Replace(".", "")))
+	            // Versions are compared part by part, e.g. "1.10" is newer than "1.9.9". Text that
+	            // is not digits and dots throws, which the catch below reports as a lookup failure.
+	            if (new Version(version) > new Version(Settings.Instance.Version))
 	            {
 	                MessageBox.Show(this, "In our site you can download new version " + version,
 	                                "Data Recall", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -485,6 +486,12 @@ namespace DorlaVia.DataRecall.UI
 	        {
 	            MessageBox.Show(this, "Can't get version information from internet. Error: " + ex.Message,
 	                            "Data Recall", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+	        }
+	        finally
+	        {
+	            // closing the response also closes its stream when a failure skipped the closes above
+	            if (response != null)
+	                response.Close();
 	        }
 	    }
 

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Reflection;
 using System.Windows.Forms;
 using DorlaVia.DataRecall.Core;
 using DorlaVia.DataRecall.UI.Controls;
@@ -49,6 +52,44 @@ namespace DataRecall.Tests
 			ApplicationState.IsRegister = true;
 			tree.Init("");
 			Assert.Equal(dataFile.DataStorage.Categories.Count, CategoryNodes(tree).Count);
+		}
+
+		[Fact]
+		public void CategoriesTree_MenuWithNoFileOpenOffersNoCommand()
+		{
+			var tree = new CategoriesTree();
+			tree.Init("");
+			ContextMenu menu = TestSupport.Find<TreeView>(tree, "tvCategories").ContextMenu;
+			typeof(ContextMenu).GetMethod("OnPopup", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { EventArgs.Empty });
+			foreach (MenuItem item in menu.MenuItems)
+				Assert.False(item.Visible, item.Text);
+		}
+
+		[Fact]
+		public void CategoryView_PrintsEntriesPastThePageBottomOnMorePages()
+		{
+			Category category = TestSupport.SmallDataFile(_folder).DataStorage.Categories[0];
+			for (int i = 0; i < 20; i++)
+				category.Entries.Add(category.Entries[0]);
+			var view = new CategoryView();
+			view.CurrentCategory = category;
+			var document = (PrintDocument)typeof(CategoryView).GetField("printDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+			MethodInfo onPrintPage = typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.Instance | BindingFlags.NonPublic);
+			using (var bitmap = new Bitmap(850, 1100))
+			using (Graphics graphics = Graphics.FromImage(bitmap))
+				for (int print = 0; print < 2; print++)
+				{
+					int pages = 0;
+					PrintPageEventArgs page;
+					do
+					{
+						page = new PrintPageEventArgs(graphics, new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null);
+						onPrintPage.Invoke(document, new object[] { page });
+						pages++;
+					} while (page.HasMorePages && pages < 50);
+					// 21 entries of 12 rows at about 19 a row: five or six pages, and the same again.
+					Assert.InRange(pages, 5, 6);
+				}
 		}
 
 		[Fact]
@@ -155,6 +196,7 @@ namespace DataRecall.Tests
 			Entry first = TestSupport.SmallDataFile(_folder).DataStorage.Categories[0].Entries[0];
 			Entry second = TestSupport.SmallDataFile(_folder).DataStorage.Categories[0].Entries[0];
 			second.Values[0].FieldValue = "67890";
+			second.Title = "Checking";
 			view.CurrentEntry = first;
 			view.InitView();
 			form.Show();
@@ -169,6 +211,17 @@ namespace DataRecall.Tests
 
 			Assert.Equal("typed", first.Values[0].FieldValue);
 			Assert.Equal("67890", second.Values[0].FieldValue);
+			// Showing an entry is no change to it.
+			Assert.Equal(new DateTime(2005, 9, 14), second.DateLastModified);
+		}
+
+		[Fact]
+		public void EntryView_ClicksOnTheGridWithNoRowDoNothing()
+		{
+			var view = new EntryView();
+			var grid = TestSupport.Find<Janus.Windows.GridEX.GridEX>(view, "gridValues");
+			foreach (string raise in new[] { "OnClick", "OnDoubleClick" })
+				typeof(Control).GetMethod(raise, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
 		}
 
 		[Fact]

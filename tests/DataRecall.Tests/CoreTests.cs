@@ -63,6 +63,17 @@ namespace DataRecall.Tests
 			Exception error = Assert.ThrowsAny<Exception>(() => dataFile.Load(path));
 			Assert.Contains("Unexpected type", error.Message);
 			Assert.Null(dataFile.DataStorage);
+
+			// Core runtime types that the storage does not hold are refused too.
+			foreach (object other in new object[] { new Version(1, 0), new System.Collections.Generic.List<string>() })
+			{
+				using (FileStream stream = File.Create(path))
+					new BinaryFormatter().Serialize(stream, other);
+				Assert.Contains("Unexpected type", Assert.ThrowsAny<Exception>(() => dataFile.Load(path)).Message);
+			}
+
+			// A missing file is reported as such.
+			Assert.Throws<FileException>(() => dataFile.Load(Path.Combine(_folder, "missing.drc")));
 		}
 
 		[Fact]
@@ -139,6 +150,10 @@ namespace DataRecall.Tests
 			Assert.Contains("<Name>Bank Account</Name>", xml);
 			Assert.Contains("<Title>Savings</Title>", xml);
 			Assert.Contains("<FieldValue>12345</FieldValue>", xml);
+
+			// A target that can't be written is reported, not taken for a finished export.
+			foreach (IExport export in new IExport[] { new CSVExport(), new HTMLExport() })
+				Assert.Throws<FileException>(() => Export(export, Path.Combine("missing", "out")));
 		}
 
 		[Fact]
@@ -191,6 +206,10 @@ namespace DataRecall.Tests
 			import.ImportFromCSVFile();
 			Assert.Equal(count, storage.Categories.Count);
 			Assert.Equal(2, storage.Categories[storage.Categories.IndexOf("Bank Account")].Entries.Count);
+
+			// A file that can't be read is reported, not taken for an empty import.
+			import.Target = Path.Combine(_folder, "missing.csv");
+			Assert.Throws<FileException>(() => import.ImportFromCSVFile());
 		}
 
 		[Fact]
@@ -205,6 +224,18 @@ namespace DataRecall.Tests
 			Assert.Equal(hash, Cryptography.GetEncryptedText("welvevio"));
 			Assert.NotEqual(hash, Cryptography.GetEncryptedText("Welvevio"));
 			Assert.Matches("^([0-9A-F]{2}-){15}[0-9A-F]{2}$", hash);
+		}
+
+		[Fact]
+		public void FieldCollection_Clone_ChangesApartFromTheOriginal()
+		{
+			var fields = new FieldCollection();
+			fields.Add(new Field("Number", FieldTypeEnum.Plaintext));
+			FieldCollection clone = fields.Clone();
+			clone.Add(new Field("PIN", FieldTypeEnum.Password));
+			clone.RemoveAt(0);
+			Assert.Single(fields);
+			Assert.Equal("Number", fields[0].FieldName);
 		}
 
 		[Fact]

@@ -29,6 +29,19 @@ namespace DataRecall.Tests
 			Assert.True(text.IndexOf("Information entry : ") < text.IndexOf("file opened"));
 			Assert.True(text.IndexOf("Error entry : ") < text.IndexOf("file closed"));
 			Assert.Throws<ArgumentNullException>(() => new LogToFileAttribute("").Log("x", EntryType.Warning));
+
+			// A bare file name is written in the current folder.
+			string current = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = _folder;
+			try
+			{
+				new LogToFileAttribute("bare.log").Log("file saved", EntryType.Information);
+			}
+			finally
+			{
+				Environment.CurrentDirectory = current;
+			}
+			Assert.Contains("file saved", File.ReadAllText(Path.Combine(_folder, "bare.log")));
 		}
 
 		[Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using DorlaVia.DataRecall.Core;
 using DorlaVia.DataRecall.UI;
@@ -148,6 +149,19 @@ namespace DataRecall.Tests
 			Assert.Equal("on exit", saved.DataStorage.Categories[0].Entries[0].Note);
 			Settings.Instance = null;
 			Assert.Equal(77, Settings.Instance.AutoClearClipboardTime);
+		}
+
+		[Fact]
+		public void FrmMain_LeavesCtrlXToTheFocusedTextBox()
+		{
+			var main = new FrmMain(_user);
+			main.Show();
+			TextBox filter = TestSupport.Find<TextBox>(main, "tbFilter");
+			Message key = Message.Create(filter.Handle, 0x100, (IntPtr)Keys.X, IntPtr.Zero);
+			MethodInfo processCmdKey = typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
+			Assert.False((bool)processCmdKey.Invoke(filter, new object[] { key, Keys.Control | Keys.X }));
+			Assert.True(main.Visible);
+			main.Dispose();
 		}
 
 		[Fact]

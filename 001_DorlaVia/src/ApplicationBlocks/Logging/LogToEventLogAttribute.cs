@@ -75,9 +75,11 @@ namespace ApplicationBlocks.Logging
 				EventLog.CreateEventSource(source,logName);
 			}
 
-			EventLog el = new EventLog();
-			el.Source = source;
-			el.WriteEntry(message, (EventLogEntryType)Enum.Parse(typeof (EventLogEntryType), type.ToString()));
+			using (EventLog el = new EventLog())
+			{
+				el.Source = source;
+				el.WriteEntry(message, (EventLogEntryType)Enum.Parse(typeof (EventLogEntryType), type.ToString()));
+			}
 
 		}
 

@@ -73,7 +73,8 @@ namespace ApplicationBlocks.Logging
 			}
 
             // если директории лога нет - то создаём
-            if (!Directory.Exists(System.IO.Path.GetDirectoryName(sPath)))      
+            // (a bare file name has no directory part: the log is then written in the current one)
+            if (System.IO.Path.GetDirectoryName(sPath) != String.Empty && !Directory.Exists(System.IO.Path.GetDirectoryName(sPath)))      
                 Directory.CreateDirectory(System.IO.Path.GetDirectoryName(sPath));
             // добавляем информацию в конец файла
 			using(StreamWriter file = File.AppendText( sPath  ))          

@@ -94,7 +94,10 @@ namespace DorlaVia.DataRecall.Core
 					}
 				}
 			}
-			catch {}
+			catch (Exception ex)
+			{
+				throw new FileException("Can't export to " + _target + ": " + ex.Message, ex);
+			}
 		}
 				
 		#endregion

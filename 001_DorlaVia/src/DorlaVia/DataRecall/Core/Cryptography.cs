@@ -11,7 +11,7 @@ namespace DorlaVia.DataRecall.Core
     public class Cryptography
     {
         static private string[] alphabet = new string[]{"A" , "B" , "C" , "D" , "E" , "F" 
-                                                           , "G" , "H" , "J" , "K" , "L" , "K" 
+                                                           , "G" , "H" , "J" , "K" , "L" 
                                                            , "M" , "N" , "P" , "Q" , "R" , "S" 
                                                            , "T" , "U" , "V" , "W" , "X" , "Y" , "Z"};
         static private string[] numbers = new string[]{"1" , "2" , "3" , "4" , "5" , "6" 
@@ -84,7 +84,7 @@ namespace DorlaVia.DataRecall.Core
 			    for (int i = 0 ; i < 4 ; i ++ )
 			    {
 				    // извлекаем букву из алфавита
-				    s += alphabet[NextRandom(rand, 22)];
+				    s += alphabet[NextRandom(rand, alphabet.Length)];
 				    // извлекаем число из диапазона чисел
 				    s += numbers[NextRandom(rand, 10)];
 			    }
@@ -226,8 +226,10 @@ namespace DorlaVia.DataRecall.Core
                 // plaintext is never longer than ciphertext.
                 byte[] plainTextBytes = new byte[cipherTextBytes.Length];
 
-                // Start decrypting.
-                int decryptedByteCount = cryptoStream.Read(plainTextBytes,  0, plainTextBytes.Length);
+                // Start decrypting; a read may return only part of the data, so read until the end.
+                int decryptedByteCount = 0, readCount;
+                while ((readCount = cryptoStream.Read(plainTextBytes, decryptedByteCount, plainTextBytes.Length - decryptedByteCount)) > 0)
+                    decryptedByteCount += readCount;
                 
                 // Close both streams.
                 memStream.Close();

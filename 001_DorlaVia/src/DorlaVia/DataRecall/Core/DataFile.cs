@@ -46,9 +46,10 @@ namespace DorlaVia.DataRecall.Core
 				// откроем файл и проверим его существование
 				fileStream = new FileStream ( fileName, FileMode.Open ) ;
 			}
-			catch
+			catch (Exception ex)
 			{	
 				// ошибка отсутствия файла или его блокировки
+				throw new FileException("Can't open the data file " + fileName + ": " + ex.Message, ex);
 			}
 
 			try
@@ -108,15 +109,19 @@ namespace DorlaVia.DataRecall.Core
 		#endregion
 
 		/// <summary>
-		/// binds only types of the storage assembly and of the core runtime, without delegates
+		/// binds only types of the storage assembly and the core runtime types that the storage
+		/// holds (its collections' lists and item types), without generics and delegates
 		/// </summary>
 		private sealed class DataStorageBinder : SerializationBinder
 		{
+			private static readonly Type[] _runtimeTypes = { typeof(System.Collections.ArrayList), Type.GetType("System.UnitySerializationHolder") };
+
 			public override Type BindToType(string assemblyName, string typeName)
 			{
 				Type type = Type.GetType(typeName + ", " + assemblyName, false);
 				if (type == null
-					|| (type.Assembly != typeof(DataStorage).Assembly && type.Assembly != typeof(object).Assembly)
+					|| (type.Assembly != typeof(DataStorage).Assembly && Array.IndexOf(_runtimeTypes, type) == -1)
+					|| type.IsGenericType
 					|| typeof(Delegate).IsAssignableFrom(type)
 					|| type.FullName == "System.DelegateSerializationHolder")
 				{

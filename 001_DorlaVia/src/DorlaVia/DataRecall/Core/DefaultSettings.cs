@@ -294,7 +294,7 @@ namespace DorlaVia.DataRecall.Core
 			categories.Add(ptrCategory);
 			ptrCategory = new Category();
 			ptrCategory.Name = "Credit Card Information";
-			ptrCategory.Description = "Сredit Card Information";
+			ptrCategory.Description = "Credit Card Information";
 			ptrCategory.Fields.Add(new Field("Name on card", FieldTypeEnum.Plaintext));
 			ptrCategory.Fields.Add(new Field("Card Number", FieldTypeEnum.Plaintext));
 			// PIN fields in this file are Plaintext, even though fields named "Password" use the
@@ -372,7 +372,7 @@ namespace DorlaVia.DataRecall.Core
 			ptrCategory.Fields.Add(new Field("Group", FieldTypeEnum.Plaintext));
 			ptrCategory.Fields.Add(new Field("Plan", FieldTypeEnum.Plaintext));
 			ptrCategory.Fields.Add(new Field("RX Code", FieldTypeEnum.Plaintext));
-			ptrCategory.Fields.Add(new Field("Phone Number", FieldTypeEnum.Password));
+			ptrCategory.Fields.Add(new Field("Phone Number", FieldTypeEnum.Plaintext));
 			ptrCategory.Fields.Add(new Field("Company", FieldTypeEnum.Plaintext));
 			categories.Add(ptrCategory);
 			ptrCategory = new Category();
@@ -380,7 +380,7 @@ namespace DorlaVia.DataRecall.Core
 			ptrCategory.Description = "Home Insurance";
 			ptrCategory.Fields.Add(new Field("Insurance Company", FieldTypeEnum.Plaintext));
 			ptrCategory.Fields.Add(new Field("Address", FieldTypeEnum.Plaintext));
-			ptrCategory.Fields.Add(new Field("Agent Name", FieldTypeEnum.Password));
+			ptrCategory.Fields.Add(new Field("Agent Name", FieldTypeEnum.Plaintext));
 			ptrCategory.Fields.Add(new Field("Policy Number", FieldTypeEnum.Plaintext));
 			ptrCategory.Fields.Add(new Field("Coverage Amount", FieldTypeEnum.Plaintext));
 			ptrCategory.Fields.Add(new Field("Annual Premium", FieldTypeEnum.Plaintext));
@@ -426,7 +426,7 @@ namespace DorlaVia.DataRecall.Core
 			ptrCategory.Fields.Add(new Field("End Date", FieldTypeEnum.Date));
 			ptrCategory.Fields.Add(new Field("Begin Time", FieldTypeEnum.Plaintext));
 			ptrCategory.Fields.Add(new Field("End Time", FieldTypeEnum.Plaintext));
-			ptrCategory.Fields.Add(new Field("Location", FieldTypeEnum.Password));
+			ptrCategory.Fields.Add(new Field("Location", FieldTypeEnum.Plaintext));
 			categories.Add(ptrCategory);
 			ptrCategory = new Category();
 			ptrCategory.Name = "Membership Information";

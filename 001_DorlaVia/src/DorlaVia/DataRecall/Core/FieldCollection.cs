@@ -90,12 +90,14 @@ namespace DorlaVia.DataRecall.Core
 		}
 
 		/// <summary>
-		/// Clones the object. A memberwise, shallow copy is created.
+		/// Clones the object. A shallow copy is created: a new list holding the same fields.
 		/// </summary>
 		/// <returns></returns>
 		public FieldCollection Clone()
 		{
-			return this.MemberwiseClone() as FieldCollection;
+			FieldCollection clone = new FieldCollection();
+			clone.AddRange(this);
+			return clone;
 		}
 
 		object ICloneable.Clone()

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net;
 using System.Xml.Schema;
 using ApplicationBlocks.Logging;
 using System.Xml.Serialization;
@@ -103,19 +104,20 @@ namespace DorlaVia.DataRecall.Core
 			{
 				using(StreamWriter sw = new StreamWriter(_target))
 				{
-					sw.Write(_head.Replace("%filename%", dataFile.FileName));
+					// the user's text is encoded, so markup in it shows as text
+					sw.Write(_head.Replace("%filename%", WebUtility.HtmlEncode(dataFile.FileName)));
 					foreach(Category category in dataFile.DataStorage.Categories)
 					{
 						if(category.Entries.Count != 0)
 						{
-							sw.Write(_categoryLine.Replace("%Category%", category.Name).Replace("%Category Description%", category.Description));
+							sw.Write(_categoryLine.Replace("%Category%", WebUtility.HtmlEncode(category.Name)).Replace("%Category Description%", WebUtility.HtmlEncode(category.Description)));
 							foreach(Entry entry in category.Entries)
 							{
 								if(category.GUID == entry.CategoryGuid)
 								{
-									sw.Write(_entryLine.Replace("%Entry Title%", entry.Title).Replace("%Entry Description%", entry.Note));
+									sw.Write(_entryLine.Replace("%Entry Title%", WebUtility.HtmlEncode(entry.Title)).Replace("%Entry Description%", WebUtility.HtmlEncode(entry.Note)));
 									foreach(Value value in entry.Values)
-										sw.Write(_entryValuesLine.Replace("%Entry Fields%", "Name: " + value.FieldName + " Type: " + value.FieldType.ToString() + " Value: " + value.FieldValue));
+										sw.Write(_entryValuesLine.Replace("%Entry Fields%", WebUtility.HtmlEncode("Name: " + value.FieldName + " Type: " + value.FieldType.ToString() + " Value: " + value.FieldValue)));
 								}
 							}
 						}
@@ -124,8 +126,9 @@ namespace DorlaVia.DataRecall.Core
 					sw.Write(_bottomText);
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				throw new FileException("Can't export to " + _target + ": " + ex.Message, ex);
 			}
 		}
 		#endregion

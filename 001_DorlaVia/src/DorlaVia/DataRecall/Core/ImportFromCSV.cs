@@ -82,8 +82,9 @@ namespace DorlaVia.DataRecall.Core
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				throw new FileException("Can't import from " + _target + ": " + ex.Message, ex);
 			}
 		}
 		#endregion

@@ -76,8 +76,8 @@ namespace DorlaVia.DataRecall.Core
 						}
 						catch(Exception)
 						{
-							//something must be wrong with the config, no settings are available
-							instance = null;
+							//something must be wrong with the config, no settings are available: the caller learns why
+							throw;
 						}
 					}
 				}

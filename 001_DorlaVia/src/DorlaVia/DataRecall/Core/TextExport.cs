@@ -124,8 +124,9 @@ namespace DorlaVia.DataRecall.Core
 					sw.Write(_bottomText);
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				throw new FileException("Can't export to " + _target + ": " + ex.Message, ex);
 			}
 		}
 		#endregion
