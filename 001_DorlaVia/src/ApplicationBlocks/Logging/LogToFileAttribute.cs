@@ -74,8 +74,9 @@ namespace ApplicationBlocks.Logging
 
             // если директории лога нет - то создаём
             // (a bare file name has no directory part: the log is then written in the current one)
-            if (System.IO.Path.GetDirectoryName(sPath) != String.Empty && !Directory.Exists(System.IO.Path.GetDirectoryName(sPath)))      
-                Directory.CreateDirectory(System.IO.Path.GetDirectoryName(sPath));
+            string sDirectory = System.IO.Path.GetDirectoryName(sPath);
+            if (sDirectory != String.Empty && !Directory.Exists(sDirectory))      
+                Directory.CreateDirectory(sDirectory);
             // добавляем информацию в конец файла
 			using(StreamWriter file = File.AppendText( sPath  ))          
 			{
