@@ -47,15 +47,9 @@ namespace DorlaVia.DataRecall.UI.Controls
 			this.components = new System.ComponentModel.Container();
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(CategoriesFilter));
 
-			Janus.Windows.GridEX.EditControls.EditBox editBox_NuevoControl;
-			editBox_NuevoControl = new Janus.Windows.GridEX.EditControls.EditBox();
-			Janus.Windows.EditControls.UIButton uiButton_NuevoControl;
-			uiButton_NuevoControl = new Janus.Windows.EditControls.UIButton();
-			System.Windows.Forms.ImageList imageList_NuevoControl;
-			imageList_NuevoControl = new System.Windows.Forms.ImageList(this.components);
-			this.tbFilter = editBox_NuevoControl;
-			this.btClearFilter = uiButton_NuevoControl;
-			this.imageList = imageList_NuevoControl;
+			this.tbFilter = new Janus.Windows.GridEX.EditControls.EditBox();
+			this.btClearFilter = new Janus.Windows.EditControls.UIButton();
+			this.imageList = new System.Windows.Forms.ImageList(this.components);
 			this.SuspendLayout();
 			// 
 			// tbFilter

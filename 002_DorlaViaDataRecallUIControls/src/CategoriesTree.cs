@@ -276,7 +276,7 @@ namespace DorlaVia.DataRecall.UI.Controls
 		private bool LookInCategory(TreeNode node, Entry entry)
 		{
 			foreach(TreeNode tn in node.Nodes)
-				if((object)entry==(object)(Entry)tn.Tag)
+				if(entry==tn.Tag)
 			{
 				tn.EnsureVisible();
 				tvCategories.SelectedNode=tn;

@@ -191,7 +191,7 @@ namespace DorlaVia.DataRecall.Core
 				_serializator = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 			}
 			// serialize to stream
-			_serializator.Serialize(ms , (object)this);
+			_serializator.Serialize(ms , this);
 			
 			// set reader up to begining of stream				
 			ms.Position = 0;

@@ -66,7 +66,7 @@ namespace DorlaVia.DataRecall.Core
 						}
 						catch(FileNotFoundException)
 						{ //hmm.. perhaps this is the first time they've run the program
-							instance = new Core.Settings();
+							instance = new Settings();
 							User tempUser = new User("admin", Cryptography.GetEncryptedText("welvevio"), "admin");
 							tempUser.AdminAccess = true;
 							tempUser.FirstQandA = new QandA("Where is your favorite place to travel?", Cryptography.GetEncryptedText("Thailand"));
