@@ -225,19 +225,19 @@ namespace DorlaVia.DataRecall.UI.Controls
 							// for the icon and indent.
 							if (cat.Name.Length+5>maxNodeSize)
 								maxNodeSize=cat.Name.Length+5;
-							foreach(Entry o in cat.Entries)
+							foreach(Entry entry in cat.Entries)
 							{
 								TreeNode tempNode = new TreeNode();							
-								tempNode.Text=o.Title;
+								tempNode.Text=entry.Title;
 								tempNode.ImageIndex=2;
-								if (o.Title.Length>maxNodeSize)
-									maxNodeSize=o.Title.Length;
+								if (entry.Title.Length>maxNodeSize)
+									maxNodeSize=entry.Title.Length;
 								tempNode.SelectedImageIndex=3;
-								tempNode.Tag=o;
+								tempNode.Tag=entry;
 								tn.Nodes.Add(tempNode);
 
-								if (o.Title.Length+5>maxNodeSize)
-									maxNodeSize=o.Title.Length+5;
+								if (entry.Title.Length+5>maxNodeSize)
+									maxNodeSize=entry.Title.Length+5;
 							}
 							dataFileNode.Nodes.Add(tn);
 						}

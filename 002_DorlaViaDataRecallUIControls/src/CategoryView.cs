@@ -208,7 +208,7 @@ namespace DorlaVia.DataRecall.UI.Controls
 			// Password values are forced visible while printing so field values print in full; the
 			// saved flag is put back at the end, and an exception before that point would leave it
 			// set to true.
-			bool bolTemp = ApplicationState.IsShowPasswords;
+			bool showPasswords = ApplicationState.IsShowPasswords;
 			ApplicationState.IsShowPasswords = true;
 			if(this._category != null)
 			{
@@ -331,7 +331,7 @@ namespace DorlaVia.DataRecall.UI.Controls
 					_printEntryIndex = 0;
 				}
 			}
-			ApplicationState.IsShowPasswords = bolTemp;
+			ApplicationState.IsShowPasswords = showPasswords;
 		}
 
 		private void btPreview_Click(object sender, System.EventArgs e)

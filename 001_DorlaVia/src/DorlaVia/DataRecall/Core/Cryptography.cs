@@ -129,10 +129,10 @@ namespace DorlaVia.DataRecall.Core
                 // This password will be generated from the specified passphrase and 
                 // salt value. The password will be created using the specified hash 
                 // algorithm. Password creation can be done in several iterations.
-                PasswordDeriveBytes PassPhrase = new PasswordDeriveBytes(passPhrase, saltValueBytes, hashAlgorithm, passwordIterations);
+                PasswordDeriveBytes password = new PasswordDeriveBytes(passPhrase, saltValueBytes, hashAlgorithm, passwordIterations);
                 // Use the password to generate pseudo-random bytes for the encryption
                 // key. Specify the size of the key in bytes (instead of bits).
-                byte[] keyBytes = PassPhrase.GetBytes(keySize / 8);
+                byte[] keyBytes = password.GetBytes(keySize / 8);
 
                 // Create uninitialized Rijndael encryption object.
                 RijndaelManaged symmetricKey = new RijndaelManaged();
