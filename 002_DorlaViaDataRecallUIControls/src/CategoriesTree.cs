@@ -315,9 +315,7 @@ namespace DorlaVia.DataRecall.UI.Controls
 		{
 			try
 			{
-				// Menu items are addressed by their designer index: 0 Add Entry, 1 Delete Entry, 2
-				// Add Category, 3 Save, 4 Close. With no selected node (no file open) no command
-				// applies, so every item is hidden.
+				// With no selected node (no file open) no command applies, so every item is hidden.
 				if (tvCategories.SelectedNode==null)
 				{
 					foreach (MenuItem item in this.contextMenuTree.MenuItems)
@@ -326,30 +324,30 @@ namespace DorlaVia.DataRecall.UI.Controls
 				}
 				if (tvCategories.SelectedNode.Tag.GetType()==typeof(DataFile))
 					{
-						this.contextMenuTree.MenuItems[0].Visible=false;
-						this.contextMenuTree.MenuItems[1].Visible=false;
+						this.menuItem_AddEntry.Visible=false;
+						this.menuItem_DeleteEntry.Visible=false;
 						if (ApplicationState.IsRegister)
-							this.contextMenuTree.MenuItems[2].Visible=true;
+							this.menuItem_AddCategory.Visible=true;
 						else
-							this.contextMenuTree.MenuItems[2].Visible=false;
-						this.contextMenuTree.MenuItems[3].Visible=true;
-						this.contextMenuTree.MenuItems[4].Visible=true;
+							this.menuItem_AddCategory.Visible=false;
+						this.menuItem_SaveDataFile.Visible=true;
+						this.menuItem_CloseDataFile.Visible=true;
 					}
 				if (tvCategories.SelectedNode.Tag.GetType()==typeof(Category))
 					{
-						this.contextMenuTree.MenuItems[0].Visible=true;
-						this.contextMenuTree.MenuItems[1].Visible=false;				
-						this.contextMenuTree.MenuItems[2].Visible=false;
-						this.contextMenuTree.MenuItems[3].Visible=false;
-						this.contextMenuTree.MenuItems[4].Visible=false;
+						this.menuItem_AddEntry.Visible=true;
+						this.menuItem_DeleteEntry.Visible=false;				
+						this.menuItem_AddCategory.Visible=false;
+						this.menuItem_SaveDataFile.Visible=false;
+						this.menuItem_CloseDataFile.Visible=false;
 					}
 				if (tvCategories.SelectedNode.Tag.GetType()==typeof(Entry))
 				{
-					this.contextMenuTree.MenuItems[0].Visible=false;
-					this.contextMenuTree.MenuItems[1].Visible=true;				
-					this.contextMenuTree.MenuItems[2].Visible=false;
-					this.contextMenuTree.MenuItems[3].Visible=false;
-					this.contextMenuTree.MenuItems[4].Visible=false;
+					this.menuItem_AddEntry.Visible=false;
+					this.menuItem_DeleteEntry.Visible=true;				
+					this.menuItem_AddCategory.Visible=false;
+					this.menuItem_SaveDataFile.Visible=false;
+					this.menuItem_CloseDataFile.Visible=false;
 				}
 			}
 			catch{}

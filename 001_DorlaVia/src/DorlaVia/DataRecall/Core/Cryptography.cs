@@ -86,7 +86,7 @@ namespace DorlaVia.DataRecall.Core
 				    // извлекаем букву из алфавита
 				    s += alphabet[NextRandom(rand, alphabet.Length)];
 				    // извлекаем число из диапазона чисел
-				    s += numbers[NextRandom(rand, 10)];
+				    s += numbers[NextRandom(rand, numbers.Length)];
 			    }
             }
 			return  s;
