@@ -74,11 +74,6 @@ namespace DorlaVia.DataRecall.Core
 							instance.Users.Add(tempUser);
 							instance.Save();
 						}
-						catch(Exception)
-						{
-							//something must be wrong with the config, no settings are available: the caller learns why
-							throw;
-						}
 					}
 				}
 				return instance;
